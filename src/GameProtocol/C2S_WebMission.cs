@@ -1,5 +1,4 @@
 using ProtoBuf;
-using ProtoDefine.Define;
 
 namespace ProtoDefine.GameProtocol
 {

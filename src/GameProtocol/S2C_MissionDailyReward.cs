@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using ProtoBuf;
-using ProtoDefine.Define;
 
 namespace ProtoDefine.GameProtocol
 {
