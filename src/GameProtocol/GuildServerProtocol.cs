@@ -22,11 +22,11 @@ namespace ProtoDefine.GameProtocol {
 		private readonly List< DefGuildMember > _members = new List< DefGuildMember >( );
 
 		/// <summary>
-		/// ZigZag on a ulong list changes how each value is encoded, so both sides must declare the
-		/// same DataFormat for this tag. Changing it on one side alone makes the values read back
-		/// wrong.
+		/// TwosComplement writes each ulong as a plain varint, as every other uid of the protocol.
+		/// Both sides must declare the same DataFormat for this tag. Changing it on one side alone
+		/// makes the values read back wrong.
 		/// </summary>
-		[ ProtoMember( 2, IsRequired = false, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 2, IsRequired = false, DataFormat = DataFormat.TwosComplement ) ]
 		public List< ulong > removes { get { return _removes; } }
 		private readonly List< ulong > _removes = new List< ulong >( );
 
@@ -51,7 +51,7 @@ namespace ProtoDefine.GameProtocol {
 		/// IsRequired = true makes protobuf-net write this field even when it holds the default
 		/// value 0, so the receiver always finds it on the wire.
 		/// </summary>
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong guildUid { get; set; }
 
 		private IExtension extensionObject;
@@ -61,7 +61,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class S2C_GuildJoinRequest : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong guildUid { get; set; }
 
 		/// <summary>
@@ -82,7 +82,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class C2S_GuildJoinCancel : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong guildUid { get; set; }
 
 		private IExtension extensionObject;
@@ -92,7 +92,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class S2C_GuildJoinCancel : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong guildUid { get; set; }
 
 		[ ProtoMember( 2, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
@@ -110,7 +110,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class C2S_GuildJoinAnswer : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong accountUid { get; set; }
 
 		[ ProtoMember( 2, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
@@ -123,7 +123,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class S2C_GuildJoinAnswer : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong accountUid { get; set; }
 
 		[ ProtoMember( 2, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
@@ -147,11 +147,11 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class C2S_GuildJoinRejectAll : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = false, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = false, DataFormat = DataFormat.TwosComplement ) ]
 		public List< ulong > accountUids { get { return _accountUids; } }
 		/// <summary>
-		/// Uses the same tag and ZigZag format as the matching S2C message, so one list of account
-		/// uids has the same encoding in both directions.
+		/// Uses the same tag and TwosComplement format as the matching S2C message, so one list of
+		/// account uids has the same encoding in both directions.
 		/// </summary>
 		private readonly List< ulong > _accountUids = new List< ulong  >( );
 
@@ -162,7 +162,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class S2C_GuildJoinRejectAll : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = false, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = false, DataFormat = DataFormat.TwosComplement ) ]
 		public List< ulong > accountUids { get { return _accountUids; } }
 		private readonly List< ulong > _accountUids = new List< ulong  >( );
 
@@ -200,7 +200,7 @@ namespace ProtoDefine.GameProtocol {
 		/// required, a first request still has to send a lastLogUid value, which is 0 when nothing
 		/// else is set.
 		/// </summary>
-		[ ProtoMember( 5, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 5, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong lastLogUid { get; set; }
 
 		private IExtension extensionObject;
@@ -271,7 +271,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class C2S_GuildLogDelete : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong logUid { get; set; }
 
 		private IExtension extensionObject;
@@ -281,7 +281,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class S2C_GuildLogDelete : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong logUid { get; set; }
 
 		private IExtension extensionObject;
@@ -324,7 +324,7 @@ namespace ProtoDefine.GameProtocol {
 	[ ProtoContract ]
 	public class DefGRaidMemberHeroInfo : IExtensible
 	{
-		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong accountUid { get; set; }
 
 		/// <summary>
@@ -344,7 +344,7 @@ namespace ProtoDefine.GameProtocol {
 		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
 		public int rank { get; set; }
 
-		[ ProtoMember( 2, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 2, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong accountUid { get; set; }
 
 		[ ProtoMember( 3, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
@@ -376,7 +376,7 @@ namespace ProtoDefine.GameProtocol {
 		[ ProtoMember( 1, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
 		public int rank { get; set; }
 
-		[ ProtoMember( 5, IsRequired = true, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 5, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
 		public ulong guildUid { get; set; }
 
 		[ ProtoMember( 6, IsRequired = true, DataFormat = DataFormat.TwosComplement ) ]
@@ -538,7 +538,7 @@ namespace ProtoDefine.GameProtocol {
 		/// The list of account uids has no entries when no member is listed. The receiver sees an
 		/// empty list, never null.
 		/// </summary>
-		[ ProtoMember( 10, IsRequired = false, DataFormat = DataFormat.ZigZag ) ]
+		[ ProtoMember( 10, IsRequired = false, DataFormat = DataFormat.TwosComplement ) ]
 		public List< ulong > battleAccountUid { get { return _battleAccountUid; } }
 		private readonly List< ulong > _battleAccountUid = new List< ulong  >( );
 
