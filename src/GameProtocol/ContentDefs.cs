@@ -800,7 +800,7 @@ namespace ProtoDefine.GameProtocol
     {
         public DefHeroDungeon() { }
 
-        private ulong _accountUid = (ulong)0;
+        private ulong _accountUid = 0;
         /// <summary>
         /// Optional field, so a value of 0 may be left off the wire and the receiver sees the
         /// initializer value instead.
@@ -981,7 +981,7 @@ namespace ProtoDefine.GameProtocol
             set { _level = value; }
         }
 
-        private ulong _heroUid = (ulong)0;
+        private ulong _heroUid = 0;
         /// <summary>
         /// Optional field that is left off when it is 0. Field 4 is unused, and the numbering
         /// should keep that gap.

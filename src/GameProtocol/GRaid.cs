@@ -15,8 +15,8 @@ namespace ProtoDefine.GameProtocol
     /// Zero is both the initial value and the declared default, so an unset uid is not written to
     /// the wire and reads back as 0.
     /// </summary>
-    private ulong _guildMemberUid = (ulong)0;
-    private ulong _guildHeroUid = (ulong)0;
+    private ulong _guildMemberUid = 0;
+    private ulong _guildHeroUid = 0;
     
     /// <summary>
     /// IsRequired makes this field always serialized, even when false, so the receiver always gets
@@ -73,7 +73,7 @@ namespace ProtoDefine.GameProtocol
     /// <summary>
     /// Optional, with a default of 0. A 0 mapId is not transmitted and arrives as 0.
     /// </summary>
-    private int _mapId = (int)0;
+    private int _mapId = 0;
     private long _bossMaxHP;
     private long _bossHP;
     private int _graidTicket;
@@ -86,9 +86,9 @@ namespace ProtoDefine.GameProtocol
     /// The initializers of 0 on these three required fields change nothing on the wire. Required
     /// fields are always written, including 0.
     /// </summary>
-    private int _useStamina = (int)0;
-    private int _stamina = (int)0;
-    private long _staminaRefresh = (long)0;
+    private int _useStamina = 0;
+    private int _stamina = 0;
+    private long _staminaRefresh = 0;
     
     [ProtoMember(1, IsRequired = true, DataFormat = DataFormat.TwosComplement)]
     public int bossStage
@@ -105,7 +105,7 @@ namespace ProtoDefine.GameProtocol
     }
     
     [ProtoMember(3, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int mapId
     {
       get { return this._mapId; }

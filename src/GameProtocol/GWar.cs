@@ -155,7 +155,7 @@ namespace ProtoDefine.GameProtocol
     /// The only optional field in this type. A value of 0 is omitted on the wire and reads back as
     /// 0.
     /// </summary>
-    private int _lastSeasonGwarPoint = (int)0;
+    private int _lastSeasonGwarPoint = 0;
     /// <summary>
     /// Required nested message with no initializer. It must be assigned before serialization,
     /// because a null required member cannot be written.
@@ -287,7 +287,7 @@ namespace ProtoDefine.GameProtocol
     /// messages that lack it read as 0.
     /// </summary>
     [ProtoMember(40, IsRequired = false, DataFormat = DataFormat.TwosComplement)]
-    [System.ComponentModel.DefaultValue((int)0)]
+    [System.ComponentModel.DefaultValue(0)]
     public int lastSeasonGwarPoint
     {
       get { return this._lastSeasonGwarPoint; }

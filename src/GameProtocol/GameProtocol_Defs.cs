@@ -89,19 +89,19 @@ namespace ProtoDefine.GameProtocol
     /// Optional fields: a value equal to the DefaultValue of 0 is not written, so 0 and "absent"
     /// cannot be told apart on the receiver.
     /// </summary>
-    private ulong _heroUid = (ulong) 0UL;
-    private int _heroId = (int) 0;
-    private int _level = (int) 0;
+    private ulong _heroUid = 0UL;
+    private int _heroId = 0;
+    private int _level = 0;
     /// <summary>
     /// The repeated fields are readonly lists created here, so they are never null. A message with
     /// no entries reads back as an empty list.
     /// </summary>
     private readonly global::System.Collections.Generic.List<DefHeroDetail.Rune> _runes = new global::System.Collections.Generic.List<DefHeroDetail.Rune>();
-    private int _awakeLevel = (int) 0;
+    private int _awakeLevel = 0;
     private readonly global::System.Collections.Generic.List<int> _awakeIds = new global::System.Collections.Generic.List<int>();
-    private int _leaderSkill = (int) 0;
+    private int _leaderSkill = 0;
     private readonly global::System.Collections.Generic.List<int> _awakeGrades = new global::System.Collections.Generic.List<int>();
-    private int _transCount = (int) 0;
+    private int _transCount = 0;
     private readonly global::System.Collections.Generic.List<DefHeroDetail.Accessory> _accessories = new global::System.Collections.Generic.List<DefHeroDetail.Accessory>();
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
@@ -178,7 +178,7 @@ namespace ProtoDefine.GameProtocol
     /// </summary>
     [ProtoBuf.ProtoContractAttribute()]
     public class Rune : ProtoBuf.IExtensible {
-      private int _slot = (int) 0;
+      private int _slot = 0;
       private readonly global::System.Collections.Generic.List<DefAbility> _abilitys = new global::System.Collections.Generic.List<DefAbility>();
       [global::System.ComponentModel.DefaultValue(default(int))]
       [ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
@@ -219,7 +219,7 @@ namespace ProtoDefine.GameProtocol
 
     [ProtoBuf.ProtoContractAttribute()]
     public class Accessory : ProtoBuf.IExtensible {
-      private int _slot = (int) 0;
+      private int _slot = 0;
       private readonly global::System.Collections.Generic.List<DefAbility> _abilitys = new global::System.Collections.Generic.List<DefAbility>();
       [global::System.ComponentModel.DefaultValue(default(int))]
       [ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
@@ -297,7 +297,7 @@ namespace ProtoDefine.GameProtocol
     /// Tag 21 sits between tags 4 and 5 in declaration order. protobuf-net matches fields by tag
     /// number, not by position, so this placement has no effect on the wire.
     /// </summary>
-    private int _recommandCount = (int) 0;
+    private int _recommandCount = 0;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [ProtoBuf.ProtoMemberAttribute(21, IsRequired = false, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int recommandCount {
@@ -718,7 +718,7 @@ namespace ProtoDefine.GameProtocol
     /// Tag 4 is declared before tags 1-3. The wire tag numbers, not this order, decide how fields
     /// are matched.
     /// </summary>
-    private ulong _param = (ulong) 0UL;
+    private ulong _param = 0UL;
     [global::System.ComponentModel.DefaultValue(default(ulong))]
     [ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public ulong param {
@@ -755,7 +755,7 @@ namespace ProtoDefine.GameProtocol
       set { _value = value; }
     }
 
-    private int _param1 = (int) 0;
+    private int _param1 = 0;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int param1 {
@@ -766,7 +766,7 @@ namespace ProtoDefine.GameProtocol
     /// <summary>
     /// Tag 6 is not used in this message. value1 takes tag 7.
     /// </summary>
-    private int _value1 = (int) 0;
+    private int _value1 = 0;
     [global::System.ComponentModel.DefaultValue(default(int))]
     [ProtoBuf.ProtoMemberAttribute(7, IsRequired = false, DataFormat = ProtoBuf.DataFormat.TwosComplement)]
     public int value1 {
