@@ -1,10 +1,5 @@
 namespace ProtoDefine.GameProtocol
 {
-	using System;
-	using Math = System.Math;
-	using ProtoBuf;
-	
-	
 	/// <summary>
 	/// Each request and its reply share one number, so a code on the wire gives the message kind
 	/// but not the direction. The direction has to come from which side is reading. Because names
